@@ -2,11 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Ice;
-using Ice.Lib;
-using Ice.Lib.ExtendedProperties;
-using Ice.Lib.Framework;
-using Ice.Lib.Searching;
-using Ice.Contracts;
 
 namespace Erp.Tablesets
 {

@@ -3,10 +3,176 @@ namespace Erp.Rpt {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class THLocWHTCertificateDataSet : global::System.Data.DataSet {
+        private THLocWHTCertificateParamDataTable tableTHLocWHTCertificateParam;
+        
+        private ReportStyleDataTable tableReportStyle;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public THLocWHTCertificateDataSet() {
+            this.DataSetName = "THLocWHTCertificateDataSet";
+            this.tableTHLocWHTCertificateParam = new THLocWHTCertificateParamDataTable();
+            base.Tables.Add(this.tableTHLocWHTCertificateParam);
+            this.tableReportStyle = new ReportStyleDataTable();
+            base.Tables.Add(this.tableReportStyle);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public THLocWHTCertificateParamDataTable THLocWHTCertificateParam {
+            get {
+                return this.tableTHLocWHTCertificateParam;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public ReportStyleDataTable ReportStyle {
+            get {
+                return this.tableReportStyle;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class THLocWHTCertificateParamDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnSupplierList;
+            
+            private global::System.Data.DataColumn columnStartDate;
+            
+            private global::System.Data.DataColumn columnStartDateToken;
+            
+            private global::System.Data.DataColumn columnEndDate;
+            
+            private global::System.Data.DataColumn columnEndDateToken;
+            
+            private global::System.Data.DataColumn columnReprint;
+            
+            private global::System.Data.DataColumn columnGroupID;
+            
+            private global::System.Data.DataColumn columnSysRowID;
+            
+            private global::System.Data.DataColumn columnAutoAction;
+            
+            private global::System.Data.DataColumn columnPrinterName;
+            
+            private global::System.Data.DataColumn columnAgentSchedNum;
+            
+            private global::System.Data.DataColumn columnAgentID;
+            
+            private global::System.Data.DataColumn columnAgentTaskNum;
+            
+            private global::System.Data.DataColumn columnRecurringTask;
+            
+            private global::System.Data.DataColumn columnRptPageSettings;
+            
+            private global::System.Data.DataColumn columnRptPrinterSettings;
+            
+            private global::System.Data.DataColumn columnRptVersion;
+            
+            private global::System.Data.DataColumn columnReportStyleNum;
+            
+            private global::System.Data.DataColumn columnWorkstationID;
+            
+            private global::System.Data.DataColumn columnTaskNote;
+            
+            private global::System.Data.DataColumn columnArchiveCode;
+            
+            private global::System.Data.DataColumn columnDateFormat;
+            
+            private global::System.Data.DataColumn columnNumericFormat;
+            
+            private global::System.Data.DataColumn columnAgentCompareString;
+            
+            private global::System.Data.DataColumn columnProcessID;
+            
+            private global::System.Data.DataColumn columnProcessCompany;
+            
+            private global::System.Data.DataColumn columnProcessSystemCode;
+            
+            private global::System.Data.DataColumn columnProcessTaskNum;
+            
+            private global::System.Data.DataColumn columnDecimalsGeneral;
+            
+            private global::System.Data.DataColumn columnDecimalsCost;
+            
+            private global::System.Data.DataColumn columnDecimalsPrice;
+            
+            private global::System.Data.DataColumn columnGlbDecimalsGeneral;
+            
+            private global::System.Data.DataColumn columnGlbDecimalsCost;
+            
+            private global::System.Data.DataColumn columnGlbDecimalsPrice;
+            
+            private global::System.Data.DataColumn columnFaxSubject;
+            
+            private global::System.Data.DataColumn columnFaxTo;
+            
+            private global::System.Data.DataColumn columnFaxNumber;
+            
+            private global::System.Data.DataColumn columnEMailTo;
+            
+            private global::System.Data.DataColumn columnEMailCC;
+            
+            private global::System.Data.DataColumn columnEMailBCC;
+            
+            private global::System.Data.DataColumn columnEMailBody;
+            
+            private global::System.Data.DataColumn columnAttachmentType;
+            
+            private global::System.Data.DataColumn columnReportCurrencyCode;
+            
+            private global::System.Data.DataColumn columnReportCultureCode;
+            
+            private global::System.Data.DataColumn columnSSRSRenderFormat;
+            
+            private global::System.Data.DataColumn columnUIXml;
+            
+            private global::System.Data.DataColumn columnPrintReportParameters;
+            
+            private global::System.Data.DataColumn columnSSRSEnableRouting;
+            
+            private global::System.Data.DataColumn columnRowMod;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event THLocWHTCertificateParamRowChangeEventHandler THLocWHTCertificateParamRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event THLocWHTCertificateParamRowChangeEventHandler THLocWHTCertificateParamRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event THLocWHTCertificateParamRowChangeEventHandler THLocWHTCertificateParamRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event THLocWHTCertificateParamRowChangeEventHandler THLocWHTCertificateParamRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public THLocWHTCertificateParamDataTable() {
+                this.TableName = "THLocWHTCertificateParam";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -464,6 +630,151 @@ namespace Erp.Rpt {
             private ReportStyleRowChangeEventHandler ReportStyleRowDeleted;
 
             private ReportStyleRowChangeEventHandler ReportStyleRowDeleting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ReportStyleDataTable() {
+                this.TableName = "ReportStyle";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn RowModColumn {
+                get {
+                    return this.columnRowMod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnCompany = new global::System.Data.DataColumn("Company", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompany);
+                this.columnReportID = new global::System.Data.DataColumn("ReportID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReportID);
+                this.columnStyleNum = new global::System.Data.DataColumn("StyleNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStyleNum);
+                this.columnStyleDescription = new global::System.Data.DataColumn("StyleDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStyleDescription);
+                this.columnRptTypeID = new global::System.Data.DataColumn("RptTypeID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRptTypeID);
+                this.columnPrintProgram = new global::System.Data.DataColumn("PrintProgram", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintProgram);
+                this.columnPrintProgramOptions = new global::System.Data.DataColumn("PrintProgramOptions", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrintProgramOptions);
+                this.columnRptDefID = new global::System.Data.DataColumn("RptDefID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRptDefID);
+                this.columnCompanyList = new global::System.Data.DataColumn("CompanyList", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompanyList);
+                this.columnServerNum = new global::System.Data.DataColumn("ServerNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnServerNum);
+                this.columnOutputLocation = new global::System.Data.DataColumn("OutputLocation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputLocation);
+                this.columnOutputEDI = new global::System.Data.DataColumn("OutputEDI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutputEDI);
+                this.columnSystemFlag = new global::System.Data.DataColumn("SystemFlag", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSystemFlag);
+                this.columnCGCCode = new global::System.Data.DataColumn("CGCCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCGCCode);
+                this.columnSysRevID = new global::System.Data.DataColumn("SysRevID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSysRevID);
+                this.columnSysRowID = new global::System.Data.DataColumn("SysRowID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSysRowID);
+                this.columnBitFlag = new global::System.Data.DataColumn("BitFlag", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBitFlag);
+                this.columnReportRptDescription = new global::System.Data.DataColumn("ReportRptDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReportRptDescription);
+                this.columnRptDefRptDescription = new global::System.Data.DataColumn("RptDefRptDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRptDefRptDescription);
+                this.columnRptTypeRptTypeDescription = new global::System.Data.DataColumn("RptTypeRptTypeDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRptTypeRptTypeDescription);
+                this.columnRowMod = new global::System.Data.DataColumn("RowMod", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowMod);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ReportStyleRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ReportStyleRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                THLocWHTCertificateDataSet ds = new THLocWHTCertificateDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ReportStyleDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
     }
 }

@@ -4,7 +4,29 @@ namespace Erp.Rpt {
 
     public partial class THLocWHTCertificateDataSet : global::System.Data.DataSet {
 
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class THLocWHTCertificateParamRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal THLocWHTCertificateParamRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+
         public partial class ReportStyleRow : global::System.Data.DataRow {
+
+            private ReportStyleDataTable tableReportStyle;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ReportStyleRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableReportStyle = ((ReportStyleDataTable)(this.Table));
+            }
+
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRowModNull() {
