@@ -23,6 +23,16 @@ public class ProxyTests : IClassFixture<AppServerFixture>
         return ds.THLocWHTCertificateParam.Rows[0];
     }
 
+    /// <summary>New parameters for the suppliers in November 2026.</summary>
+    private THLocWHTCertificateDataSet NewParameters(string supplierList)
+    {
+        THLocWHTCertificateDataSet ds = proxy.GetNewParameters();
+        Param(ds)["SupplierList"] = supplierList;
+        Param(ds)["StartDate"] = new DateTime(2026, 11, 1);
+        Param(ds)["EndDate"] = new DateTime(2026, 11, 30);
+        return ds;
+    }
+
     [Fact]
     public void GetNewParametersGivesOneParameterRowAndTheReportStyles()
     {
@@ -39,11 +49,8 @@ public class ProxyTests : IClassFixture<AppServerFixture>
     [Fact]
     public void SaveDefaultsThenGetDefaultsGivesBackTheValuesUntilRemoved()
     {
-        THLocWHTCertificateDataSet ds = proxy.GetNewParameters();
+        THLocWHTCertificateDataSet ds = NewParameters("V1000~V2000");
         DataRow row = Param(ds);
-        row["SupplierList"] = "V1000~V2000";
-        row["StartDate"] = new DateTime(2026, 11, 1);
-        row["EndDate"] = new DateTime(2026, 11, 30);
         row["Reprint"] = true;
         proxy.SaveDefaults(ds);
 
@@ -68,11 +75,8 @@ public class ProxyTests : IClassFixture<AppServerFixture>
     [Fact]
     public void GetRptArchiveListListsTheArchivedRunsOfRunDirect()
     {
-        THLocWHTCertificateDataSet ds = proxy.GetNewParameters();
+        THLocWHTCertificateDataSet ds = NewParameters("V1000");
         DataRow row = Param(ds);
-        row["SupplierList"] = "V1000";
-        row["StartDate"] = new DateTime(2026, 11, 1);
-        row["EndDate"] = new DateTime(2026, 11, 30);
         row["ArchiveCode"] = 1;
         proxy.RunDirect(ds);
         row["SupplierList"] = "V2000";
