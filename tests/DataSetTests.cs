@@ -32,9 +32,16 @@ public class DataSetTests
     }
 
     [Fact]
-    public void ReportStyleRowSetRowModNullLeavesDBNull()
+    public void ReportStyleRowSetRowModNullLeavesDBNullAlsoInACopy()
     {
         THLocWHTCertificateDataSet.ReportStyleRow row = (THLocWHTCertificateDataSet.ReportStyleRow)new THLocWHTCertificateDataSet().ReportStyle.NewRow();
+        row["RowMod"] = "U";
+        row.SetRowModNull();
+        Assert.Equal(DBNull.Value, row["RowMod"]);
+
+        THLocWHTCertificateDataSet ds = new THLocWHTCertificateDataSet();
+        ds.ReportStyle.Rows.Add(ds.ReportStyle.NewRow());
+        row = (THLocWHTCertificateDataSet.ReportStyleRow)((THLocWHTCertificateDataSet)ds.Copy()).ReportStyle.Rows[0];
         row["RowMod"] = "U";
         row.SetRowModNull();
         Assert.Equal(DBNull.Value, row["RowMod"]);
