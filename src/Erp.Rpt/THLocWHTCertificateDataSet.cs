@@ -640,14 +640,6 @@ namespace Erp.Rpt {
             private global::System.Data.DataColumn columnRptTypeRptTypeDescription;
 
             private global::System.Data.DataColumn columnRowMod;
-
-            private ReportStyleRowChangeEventHandler ReportStyleRowChanged;
-
-            private ReportStyleRowChangeEventHandler ReportStyleRowChanging;
-
-            private ReportStyleRowChangeEventHandler ReportStyleRowDeleted;
-
-            private ReportStyleRowChangeEventHandler ReportStyleRowDeleting;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
