@@ -44,7 +44,7 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("tokenDataType", "System.String", "", (object)(tokenDataType));
+                base.AddTraceParam("tokenDataType", "System.String", "", tokenDataType);
             }
             string retVal = string.Empty;
             base.RetryCount = base.OperationRetryCount;
@@ -57,7 +57,7 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("result", "System.String", "", (object)(retVal));
+                        base.AddTraceReturnValue("result", "System.String", "", retVal);
                     }
                     break;
                 }
@@ -88,9 +88,9 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("pcValue", "System.String", "", (object)(pcValue));
+                base.AddTraceParam("pcValue", "System.String", "", pcValue);
                 pcTokenValue = string.Empty;
-                base.AddTraceParam("pcTokenValue", "System.String", "out", (object)(pcTokenValue));
+                base.AddTraceParam("pcTokenValue", "System.String", "out", pcTokenValue);
             }
             bool retVal = default(bool);
             base.RetryCount = base.OperationRetryCount;
@@ -103,8 +103,8 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("result", "System.Boolean", "", (object)(retVal));
-                        base.AddTraceReturnValue("pcTokenValue", "System.String", "out", (object)(pcTokenValue));
+                        base.AddTraceReturnValue("result", "System.Boolean", "", retVal);
+                        base.AddTraceReturnValue("pcTokenValue", "System.String", "out", pcTokenValue);
                     }
                     break;
                 }
@@ -130,7 +130,6 @@ namespace Erp.Proxy.Rpt
         public string GetRptArchiveList()
         {
             base.HandleContractInitCall();
-            if (Ice.Diagnostics.DataTracer.TraceVerbose) { }
             string retVal = string.Empty;
             base.RetryCount = base.OperationRetryCount;
             while (RetryCount >= 0)
@@ -142,7 +141,7 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("result", "System.String", "", (object)(retVal));
+                        base.AddTraceReturnValue("result", "System.String", "", retVal);
                     }
                     break;
                 }
@@ -175,11 +174,11 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", (object)(ds.Copy()));
-                base.AddTraceParam("agentID", "System.String", "", (object)(agentID));
-                base.AddTraceParam("agentSchedNum", "System.Int64", "", (object)(agentSchedNum));
-                base.AddTraceParam("agentTaskNum", "System.Int32", "", (object)(agentTaskNum));
-                base.AddTraceParam("maintProgram", "System.String", "", (object)(maintProgram));
+                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", ds.Copy());
+                base.AddTraceParam("agentID", "System.String", "", agentID);
+                base.AddTraceParam("agentSchedNum", "System.Int64", "", agentSchedNum);
+                base.AddTraceParam("agentTaskNum", "System.Int32", "", agentTaskNum);
+                base.AddTraceParam("maintProgram", "System.String", "", maintProgram);
             }
             Erp.Tablesets.THLocWHTCertificateTableset tds = new Erp.Tablesets.THLocWHTCertificateTableset();
             Ice.DatasetAdapter.CopyDataTableToTSTable<Erp.Tablesets.THLocWHTCertificateParamRow, Erp.Rpt.THLocWHTCertificateDataSet.THLocWHTCertificateParamRow>(ds.THLocWHTCertificateParam, tds.THLocWHTCertificateParam, false);
@@ -194,7 +193,7 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", (object)(ds.Copy()));
+                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", ds.Copy());
                     }
                     break;
                 }
@@ -222,7 +221,7 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "ref", (object)(ds.Copy()));
+                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "ref", ds.Copy());
             }
             Erp.Tablesets.THLocWHTCertificateTableset tds = new Erp.Tablesets.THLocWHTCertificateTableset();
             Ice.DatasetAdapter.CopyDataTableToTSTable<Erp.Tablesets.THLocWHTCertificateParamRow, Erp.Rpt.THLocWHTCertificateDataSet.THLocWHTCertificateParamRow>(ds.THLocWHTCertificateParam, tds.THLocWHTCertificateParam, true);
@@ -242,7 +241,7 @@ namespace Erp.Proxy.Rpt
                     }
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", (object)(ds.Copy()));
+                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", ds.Copy());
                     }
                     break;
                 }
@@ -267,7 +266,6 @@ namespace Erp.Proxy.Rpt
         public Erp.Rpt.THLocWHTCertificateDataSet GetNewParameters()
         {
             base.HandleContractInitCall();
-            if (Ice.Diagnostics.DataTracer.TraceVerbose) { }
             Erp.Rpt.THLocWHTCertificateDataSet returnDS = new Erp.Rpt.THLocWHTCertificateDataSet();
             base.RetryCount = base.OperationRetryCount;
             while (RetryCount >= 0)
@@ -284,7 +282,7 @@ namespace Erp.Proxy.Rpt
                     }
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("returnDS", "THLocWHTCertificateDataSet", "", (object)(returnDS.Copy()));
+                        base.AddTraceReturnValue("returnDS", "THLocWHTCertificateDataSet", "", returnDS.Copy());
                     }
                     break;
                 }
@@ -315,9 +313,9 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("agentID", "System.String", "", (object)(agentID));
-                base.AddTraceParam("agentSchedNum", "System.Int64", "", (object)(agentSchedNum));
-                base.AddTraceParam("agentTaskNum", "System.Int32", "", (object)(agentTaskNum));
+                base.AddTraceParam("agentID", "System.String", "", agentID);
+                base.AddTraceParam("agentSchedNum", "System.Int64", "", agentSchedNum);
+                base.AddTraceParam("agentTaskNum", "System.Int32", "", agentTaskNum);
             }
             Erp.Rpt.THLocWHTCertificateDataSet returnDS = new Erp.Rpt.THLocWHTCertificateDataSet();
             base.RetryCount = base.OperationRetryCount;
@@ -335,7 +333,7 @@ namespace Erp.Proxy.Rpt
                     }
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("returnDS", "THLocWHTCertificateDataSet", "", (object)(returnDS.Copy()));
+                        base.AddTraceReturnValue("returnDS", "THLocWHTCertificateDataSet", "", returnDS.Copy());
                     }
                     break;
                 }
@@ -364,7 +362,7 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "ref", (object)(ds.Copy()));
+                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "ref", ds.Copy());
             }
             Erp.Tablesets.THLocWHTCertificateTableset tds = new Erp.Tablesets.THLocWHTCertificateTableset();
             Ice.DatasetAdapter.CopyDataTableToTSTable<Erp.Tablesets.THLocWHTCertificateParamRow, Erp.Rpt.THLocWHTCertificateDataSet.THLocWHTCertificateParamRow>(ds.THLocWHTCertificateParam, tds.THLocWHTCertificateParam, true);
@@ -384,7 +382,7 @@ namespace Erp.Proxy.Rpt
                     }
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", (object)(ds.Copy()));
+                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", ds.Copy());
                     }
                     break;
                 }
@@ -412,7 +410,7 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("paramSetID", "System.String", "", (object)(paramSetID));
+                base.AddTraceParam("paramSetID", "System.String", "", paramSetID);
             }
             base.RetryCount = base.OperationRetryCount;
             while (RetryCount >= 0)
@@ -448,7 +446,7 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", (object)(ds.Copy()));
+                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", ds.Copy());
             }
             Erp.Tablesets.THLocWHTCertificateTableset tds = new Erp.Tablesets.THLocWHTCertificateTableset();
             Ice.DatasetAdapter.CopyDataTableToTSTable<Erp.Tablesets.THLocWHTCertificateParamRow, Erp.Rpt.THLocWHTCertificateDataSet.THLocWHTCertificateParamRow>(ds.THLocWHTCertificateParam, tds.THLocWHTCertificateParam, false);
@@ -463,7 +461,7 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", (object)(ds.Copy()));
+                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", ds.Copy());
                     }
                     break;
                 }
@@ -491,7 +489,7 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", (object)(ds.Copy()));
+                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", ds.Copy());
             }
             Erp.Tablesets.THLocWHTCertificateTableset tds = new Erp.Tablesets.THLocWHTCertificateTableset();
             Ice.DatasetAdapter.CopyDataTableToTSTable<Erp.Tablesets.THLocWHTCertificateParamRow, Erp.Rpt.THLocWHTCertificateDataSet.THLocWHTCertificateParamRow>(ds.THLocWHTCertificateParam, tds.THLocWHTCertificateParam, false);
@@ -506,7 +504,7 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", (object)(ds.Copy()));
+                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", ds.Copy());
                     }
                     break;
                 }
@@ -535,8 +533,8 @@ namespace Erp.Proxy.Rpt
             base.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("maintProgram", "System.String", "", (object)(maintProgram));
-                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", (object)(ds.Copy()));
+                base.AddTraceParam("maintProgram", "System.String", "", maintProgram);
+                base.AddTraceParam("ds", "THLocWHTCertificateDataSet", "", ds.Copy());
             }
             Erp.Tablesets.THLocWHTCertificateTableset tds = new Erp.Tablesets.THLocWHTCertificateTableset();
             Ice.DatasetAdapter.CopyDataTableToTSTable<Erp.Tablesets.THLocWHTCertificateParamRow, Erp.Rpt.THLocWHTCertificateDataSet.THLocWHTCertificateParamRow>(ds.THLocWHTCertificateParam, tds.THLocWHTCertificateParam, false);
@@ -551,7 +549,7 @@ namespace Erp.Proxy.Rpt
                     base.HandleContractAfterCall();
                     if (Ice.Diagnostics.DataTracer.TraceVerbose && Ice.Diagnostics.DataTracer.ReturnDataVerbose)
                     {
-                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", (object)(ds.Copy()));
+                        base.AddTraceReturnValue("ds", "THLocWHTCertificateTableset", "out", ds.Copy());
                     }
                     break;
                 }
