@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.ServiceModel;
+using AppServer;
 using Erp.Proxy.Rpt;
 using Erp.Rpt;
 using Ice.Diagnostics;
@@ -67,7 +68,7 @@ public sealed class ProxyTraceTests : IClassFixture<AppServerFixture>, IDisposab
         freePort.Start();
         int port = ((IPEndPoint)freePort.LocalEndpoint).Port;
         freePort.Stop();
-        THLocWHTCertificateImpl proxy = new THLocWHTCertificateImpl(new BasicHttpBinding(), new Uri($"http://127.0.0.1:{port}/ERP/Rpt/THLocWHTCertificate.svc"));
+        THLocWHTCertificateImpl proxy = new THLocWHTCertificateImpl(new BasicHttpBinding(), new Uri($"http://127.0.0.1:{port}{AppServerHost.ServicePath}"));
         proxy.OperationRetryCount = 2;
         string paramSetID = "Set-" + Guid.NewGuid();
 
