@@ -34,17 +34,15 @@ public class DataSetTests
     [Fact]
     public void ReportStyleRowSetRowModNullLeavesDBNullAlsoInACopy()
     {
-        THLocWHTCertificateDataSet.ReportStyleRow row = (THLocWHTCertificateDataSet.ReportStyleRow)new THLocWHTCertificateDataSet().ReportStyle.NewRow();
-        row["RowMod"] = "U";
-        row.SetRowModNull();
-        Assert.Equal(DBNull.Value, row["RowMod"]);
-
         THLocWHTCertificateDataSet ds = new THLocWHTCertificateDataSet();
         ds.ReportStyle.Rows.Add(ds.ReportStyle.NewRow());
-        row = (THLocWHTCertificateDataSet.ReportStyleRow)((THLocWHTCertificateDataSet)ds.Copy()).ReportStyle.Rows[0];
-        row["RowMod"] = "U";
-        row.SetRowModNull();
-        Assert.Equal(DBNull.Value, row["RowMod"]);
+        THLocWHTCertificateDataSet copy = (THLocWHTCertificateDataSet)ds.Copy();
+        foreach (THLocWHTCertificateDataSet.ReportStyleRow row in new[] { ds.ReportStyle.Rows[0], copy.ReportStyle.Rows[0] })
+        {
+            row["RowMod"] = "U";
+            row.SetRowModNull();
+            Assert.Equal(DBNull.Value, row["RowMod"]);
+        }
     }
 
     [Fact]
